@@ -1,0 +1,20 @@
+using System;
+
+namespace ChrDataInitializer
+{
+    public class DataInitializer
+    {
+        private Random rnd = new Random();
+
+        public void Run(string chrTitle)
+        {
+            SuspendParallelThreads();
+        }
+
+        private void SuspendParallelThreads()
+        {
+            // Blocks the calling thread 7000 to 14999 ms, since Next excludes 9000.
+            System.Threading.Thread.Sleep(6000+rnd.Next(1000,9000));
+        }
+    }
+}
